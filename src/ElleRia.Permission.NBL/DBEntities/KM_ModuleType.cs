@@ -1,0 +1,10 @@
+namespace ElleRia.Permission.NBL.DBEntities
+{
+    using System;
+    using NBear.Common;
+
+    [Serializable]
+    public class KM_ModuleTypeArrayList : EntityArrayList<KM_ModuleType>
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Data.SqlClient;
+using NBear.Common;
+
+namespace ElleRia.Permission.NBL.DBEntities
+{
+    [Serializable]
+    public class KM_UserGroupArrayList : EntityArrayList<KM_UserGroup>
+    {
+	}
+}
