@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using NBear.Common;
-using NBear.Common.Castle;
 
 namespace ElleRia.Permission.NBL.DBEntities
 {

@@ -1590,6 +1590,222 @@ namespace __ElleRia
 	}
 	#endregion
 
+	#region Table KM_Users
+
+	/// <summary>
+	/// 表[KM_Users]键类 。
+	/// </summary>
+	public class KM_Users_Columns : IQueryTable
+	{
+		const string ___TABLE_NAME = "KM_Users";
+		string ___aliasName = null;
+
+		public KM_Users_Columns(string aliasName)
+		{
+			___aliasName = aliasName;
+		}
+
+		public KM_Users_Columns()
+		{
+			___aliasName = ___TABLE_NAME;
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserID]查询表达式对象。
+		/// </summary>
+		static QueryColumn _UserID = new QueryColumn(@"KM_Users.UserID", System.Data.DbType.Int32);
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserID]查询表达式对象。
+		/// </summary>
+		public QueryColumn UserID
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _UserID;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".UserID",System.Data.DbType.Int32);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserName]查询表达式对象。
+		/// </summary>
+		static QueryColumn _UserName = new QueryColumn(@"KM_Users.UserName", System.Data.DbType.String);
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserName]查询表达式对象。
+		/// </summary>
+		public QueryColumn UserName
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _UserName;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".UserName",System.Data.DbType.String);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[Password]查询表达式对象。
+		/// </summary>
+		static QueryColumn _Password = new QueryColumn(@"KM_Users.Password", System.Data.DbType.String);
+
+		/// <summary>
+		/// 表[KM_Users]字段[Password]查询表达式对象。
+		/// </summary>
+		public QueryColumn Password
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _Password;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".Password",System.Data.DbType.String);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[Email]查询表达式对象。
+		/// </summary>
+		static QueryColumn _Email = new QueryColumn(@"KM_Users.Email", System.Data.DbType.String);
+
+		/// <summary>
+		/// 表[KM_Users]字段[Email]查询表达式对象。
+		/// </summary>
+		public QueryColumn Email
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _Email;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".Email",System.Data.DbType.String);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserGroup]查询表达式对象。
+		/// </summary>
+		static QueryColumn _UserGroup = new QueryColumn(@"KM_Users.UserGroup", System.Data.DbType.Int32);
+
+		/// <summary>
+		/// 表[KM_Users]字段[UserGroup]查询表达式对象。
+		/// </summary>
+		public QueryColumn UserGroup
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _UserGroup;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".UserGroup",System.Data.DbType.Int32);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[CreateTime]查询表达式对象。
+		/// </summary>
+		static QueryColumn _CreateTime = new QueryColumn(@"KM_Users.CreateTime", System.Data.DbType.DateTime);
+
+		/// <summary>
+		/// 表[KM_Users]字段[CreateTime]查询表达式对象。
+		/// </summary>
+		public QueryColumn CreateTime
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _CreateTime;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".CreateTime",System.Data.DbType.DateTime);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[LastLoginTime]查询表达式对象。
+		/// </summary>
+		static QueryColumn _LastLoginTime = new QueryColumn(@"KM_Users.LastLoginTime", System.Data.DbType.DateTime);
+
+		/// <summary>
+		/// 表[KM_Users]字段[LastLoginTime]查询表达式对象。
+		/// </summary>
+		public QueryColumn LastLoginTime
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _LastLoginTime;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".LastLoginTime",System.Data.DbType.DateTime);
+				}
+			}
+		}
+
+		/// <summary>
+		/// 表[KM_Users]字段[Status]查询表达式对象。
+		/// </summary>
+		static QueryColumn _Status = new QueryColumn(@"KM_Users.Status", System.Data.DbType.Int32);
+
+		/// <summary>
+		/// 表[KM_Users]字段[Status]查询表达式对象。
+		/// </summary>
+		public QueryColumn Status
+		{
+			get
+			{
+				if (___aliasName == ___TABLE_NAME)
+				{
+					return _Status;
+				}
+				else
+				{
+					return new QueryColumn(___aliasName + ".Status",System.Data.DbType.Int32);
+				}
+			}
+		}
+
+		public string ___GetTableName()
+		{
+			return ___TABLE_NAME;
+		}
+
+		public KM_Users_Columns __Alias(string aliasName)
+		{
+			return new KM_Users_Columns(aliasName);
+		}
+	}
+	#endregion
+
 }
 
 namespace ElleRia.Permission.NBL
