@@ -225,11 +225,10 @@ namespace NBearLite
         public int Execute()
         {
             return database.Run(command =>
-            {
-                string sql = "UPDATE " + table.___GetTableName() + " SET "
-                    + string.Join(", ", values.Select(v => v.Key.ColumnName + " = " + Database.AddParameter(command, v.Value)));
-                return where == null ? sql : sql + " WHERE " + where.ToSql(command);
-            }, command => command.ExecuteNonQuery());
+                "UPDATE " + table.___GetTableName() + " SET "
+                + string.Join(", ", values.Select(v => v.Key.ColumnName + " = " + Database.AddParameter(command, v.Value)))
+                + " WHERE " + where.ToSql(command),
+                command => command.ExecuteNonQuery());
         }
     }
 
