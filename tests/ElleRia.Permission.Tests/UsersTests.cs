@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using ElleRia.Permission.BLL;
 using ElleRia.Permission.NBL;
@@ -32,6 +33,20 @@ namespace ElleRia.Permission.Tests
             Assert.Equal(new object[] { "alice", "alice@example.org", 1L, 1L }, row.Take(4));
             Assert.Equal("96e79218965eb72c92a549dd5a330112", row[4]);
             Assert.InRange(Convert.ToDateTime(row[5]), before, DateTime.Now);
+
+            // A page under one culture creates the user, a page under another reads it.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("en-US");
+                AddUser("bob", 1, 1);
+                CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+                Assert.Equal(DateTime.Today, users.GetUserInfo(2).CreateTime.Date);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

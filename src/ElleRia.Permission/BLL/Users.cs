@@ -106,7 +106,7 @@ namespace ElleRia.Permission.BLL
                 .AddColumn(DBColumns.KM_Users.UserGroup, User.UserGroup)
                 .AddColumn(DBColumns.KM_Users.Status, User.Status)
                 .AddColumn(DBColumns.KM_Users.Password, SecurityHelper.MD5("111111",32))
-                .AddColumn(DBColumns.KM_Users.CreateTime, System.DateTime.Now.ToString());
+                .AddColumn(DBColumns.KM_Users.CreateTime, System.DateTime.Now);
             int Count = InSql.Execute() ;
             if (Count == 1)
             {
