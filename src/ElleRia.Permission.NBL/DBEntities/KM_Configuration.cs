@@ -163,11 +163,9 @@ namespace ElleRia.Permission.NBL.DBEntities
                 return true;
                 
 
-            bool isEqual = this.isAttached
+            return this.isAttached
                 && ((KM_Configuration)obj).isAttached
                 && ItemID == ((KM_Configuration)obj).ItemID;
-        		      
-            return isEqual;
         }
         #endregion
         

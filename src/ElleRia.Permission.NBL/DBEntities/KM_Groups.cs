@@ -179,11 +179,9 @@ namespace ElleRia.Permission.NBL.DBEntities
                 return true;
                 
 
-            bool isEqual = this.isAttached
+            return this.isAttached
                 && ((KM_Groups)obj).isAttached
                 && GroupID == ((KM_Groups)obj).GroupID;
-        		      
-            return isEqual;
         }
         #endregion
         

@@ -147,11 +147,9 @@ namespace ElleRia.Permission.NBL.DBEntities
                 return true;
                 
 
-            bool isEqual = this.isAttached
+            return this.isAttached
                 && ((KM_ModuleAuthorityList)obj).isAttached
                 && ID == ((KM_ModuleAuthorityList)obj).ID;
-        		      
-            return isEqual;
         }
         #endregion
         
